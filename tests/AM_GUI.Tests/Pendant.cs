@@ -1,0 +1,64 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using ABB.Robotics.ScreenMaker.Windows.Forms;
+using ABB.Robotics.Tps.Windows.Forms;
+using ControllerStandIn;
+
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
+namespace AM_GUI.Tests
+{
+    /// <summary>Starts the application as the pendant does, against the test data, and records the controller's writes.</summary>
+    public sealed class Pendant : IDisposable
+    {
+        readonly StringWriter writes = new StringWriter();
+        readonly TextWriter console = Console.Out;
+
+        public Pendant()
+        {
+            RobotController.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "controller-test.dat"));
+            Console.SetOut(writes);
+            Startup = new Startup();
+            Main = Startup.Start();
+        }
+
+        public Startup Startup { get; }
+
+        public ScreenForm Main { get; }
+
+        /// <summary>The screen on top.</summary>
+        public ScreenForm Top
+        {
+            get { return Application.OpenForms.OfType<ScreenForm>().Last(f => f.Visible); }
+        }
+
+        public string[] Writes
+        {
+            get { return writes.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries); }
+        }
+
+        public void ClearWrites()
+        {
+            writes.GetStringBuilder().Clear();
+        }
+
+        public T Find<T>(string name, Form screen = null) where T : Control
+        {
+            return (T)(screen ?? Top).Controls.Find(name, true).Single();
+        }
+
+        public void PressMenu(int index)
+        {
+            Top.Controls.OfType<CommandBar>().Single().MenuItems[index].PerformClick();
+        }
+
+        public void Dispose()
+        {
+            Console.SetOut(console);
+            foreach (Form form in Application.OpenForms.Cast<Form>().ToList())
+                form.Dispose();
+        }
+    }
+}
