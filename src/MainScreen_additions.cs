@@ -469,8 +469,10 @@ namespace AM_GUI
             this.menuItem4blank.Enabled = true;
             this.menuItem4blank.Index = 3;
             this.menuItem4blank.Pressed = false;
+            this.menuItem4blank.Text = "System Info";
             this.menuItem4blank.Toggle = false;
             this.menuItem4blank.Width = 128;
+            this.menuItem4blank.Click += new System.EventHandler(this.mnu_barButton4_Click);
             // 
             // menuItem5
             // 
@@ -737,6 +739,18 @@ namespace AM_GUI
             catch (Exception ex)
             {
                 GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in mnu_barButton3_Click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
+            }
+        }
+
+        private void mnu_barButton4_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                ShowScreen(typeof(SystemInfo));
+            }
+            catch (Exception ex)
+            {
+                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in mnu_barButton4_Click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
             }
         }
     }

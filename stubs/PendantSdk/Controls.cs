@@ -3,6 +3,7 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace ABB.Robotics.Tps.Windows.Forms
@@ -148,13 +149,15 @@ namespace ABB.Robotics.Tps.Windows.Forms
     }
 
     /// <summary>Shows a number; a tap opens a number pad, and the value entered is held within Minimum..Maximum.</summary>
-    public class NumEditor : TextBox
+    public class NumEditor : Label
     {
         decimal value;
 
         public NumEditor()
         {
-            ReadOnly = true;
+            BorderStyle = BorderStyle.Fixed3D;
+            BackColor = SystemColors.Window;
+            TextAlign = ContentAlignment.MiddleLeft;
             Text = "0";
         }
 
@@ -202,6 +205,16 @@ namespace ABB.Robotics.Tps.Windows.Forms
         public ComboBox()
         {
             DropDownStyle = ComboBoxStyle.DropDownList;
+        }
+
+        /// <summary>Fills the list from DataSource before the bindings select in it, as Windows Forms does and Mono does not.</summary>
+        protected override void OnBindingContextChanged(EventArgs e)
+        {
+            Binding[] bindings = DataBindings.Cast<Binding>().ToArray();
+            DataBindings.Clear();
+            base.OnBindingContextChanged(e);
+            foreach (Binding binding in bindings)
+                DataBindings.Add(binding);
         }
     }
 

@@ -86,10 +86,12 @@ namespace ABB.Robotics.ScreenMaker.Windows.Forms
             Close();
         }
 
-        protected override void OnFormClosed(FormClosedEventArgs e)
+        /// <summary>A closed screen stops following the controller.</summary>
+        protected override void Dispose(bool disposing)
         {
-            base.OnFormClosed(e);
-            Detach(this);
+            if (disposing)
+                Detach(this);
+            base.Dispose(disposing);
         }
 
         static void Detach(Control control)

@@ -34,6 +34,12 @@ namespace AM_GUI.Tests
             get { return Application.OpenForms.OfType<ScreenForm>().Last(f => f.Visible); }
         }
 
+        /// <summary>The error windows open, by caption.</summary>
+        public string[] MessageBoxes
+        {
+            get { return Application.OpenForms.Cast<Form>().Where(f => !(f is ScreenForm)).Select(f => f.Text).ToArray(); }
+        }
+
         public string[] Writes
         {
             get { return writes.ToString().Split(new[] { Environment.NewLine }, StringSplitOptions.RemoveEmptyEntries); }
@@ -47,6 +53,11 @@ namespace AM_GUI.Tests
         public T Find<T>(string name, Form screen = null) where T : Control
         {
             return (T)(screen ?? Top).Controls.Find(name, true).Single();
+        }
+
+        public void Press(string buttonName)
+        {
+            Find<System.Windows.Forms.Button>(buttonName).PerformClick();
         }
 
         public void PressMenu(int index)
