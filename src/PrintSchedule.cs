@@ -582,9 +582,6 @@ namespace AM_GUI
 			try
 			{
 				CloseMe();
-				// CloseMe is called twice in a row; keep both calls unless the close behaviour is
-				// checked on the pendant, since the second call's effect is not visible here.
-				CloseMe();
 			}
 			catch(Exception ex)
 			{

@@ -80,9 +80,11 @@ namespace ABB.Robotics.ScreenMaker.Windows.Forms
             screen.Show(this);
         }
 
-        /// <summary>Closes this screen; the one below shows again.</summary>
+        /// <summary>Closes this screen; the one below shows again. A closed screen cannot be closed again.</summary>
         public void CloseMe()
         {
+            if (IsDisposed)
+                throw new ObjectDisposedException(GetType().Name, "This screen is closed already.");
             Close();
         }
 
