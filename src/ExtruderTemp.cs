@@ -24,8 +24,8 @@ namespace AM_GUI
          private ABB.Robotics.Tps.Windows.Forms.TpsLabel tpsLabel3;
          private ABB.Robotics.Tps.Windows.Forms.TpsLabel tpsLabel4;
          /// <summary>
-         /// The number editors bind with DataSourceUpdateMode.Never, so editing them here never
-         /// writes back to the RAPID setpoints through the binding.
+         /// The number editors bind with DataSourceUpdateMode.OnPropertyChanged, so a value entered
+         /// here is written to its RAPID setpoint through the binding.
          /// </summary>
          private ABB.Robotics.Tps.Windows.Forms.NumEditor numEditor4;
          private ABB.Robotics.Tps.Windows.Forms.NumEditor numEditor3;
@@ -318,7 +318,7 @@ private ABB.Robotics.Tps.Windows.Forms.NumEditor numEditor6;
             // 
             // numEditor5
             // 
-            this.numEditor5.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_3DP", "n3DP_EXTRUDER_TimeOut")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.numEditor5.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_3DP", "n3DP_EXTRUDER_TimeOut")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.numEditor5.Font = ABB.Robotics.Tps.Windows.Forms.TpsFont.Font11;
             this.numEditor5.ForeColor = System.Drawing.SystemColors.ControlText;
             this.numEditor5.Location = new System.Drawing.Point(200, 80);
@@ -484,7 +484,7 @@ private ABB.Robotics.Tps.Windows.Forms.NumEditor numEditor6;
             // 
             // numEditor6
             // 
-            this.numEditor6.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_3DP", "HeatMaxDeviation")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.numEditor6.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_3DP", "HeatMaxDeviation")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.numEditor6.Font = ABB.Robotics.Tps.Windows.Forms.TpsFont.Font11;
             this.numEditor6.ForeColor = System.Drawing.SystemColors.ControlText;
             this.numEditor6.Location = new System.Drawing.Point(200, 141);
@@ -493,7 +493,7 @@ private ABB.Robotics.Tps.Windows.Forms.NumEditor numEditor6;
             // 
             // numEditor4
             // 
-            this.numEditor4.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_3DP", "SetpointHeatZone4")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.numEditor4.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_3DP", "SetpointHeatZone4")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.numEditor4.Font = ABB.Robotics.Tps.Windows.Forms.TpsFont.Font11;
             this.numEditor4.ForeColor = System.Drawing.SystemColors.ControlText;
             this.numEditor4.Location = new System.Drawing.Point(200, 112);
@@ -502,7 +502,7 @@ private ABB.Robotics.Tps.Windows.Forms.NumEditor numEditor6;
             // 
             // numEditor3
             // 
-            this.numEditor3.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_3DP", "SetpointHeatZone3")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.numEditor3.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_3DP", "SetpointHeatZone3")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.numEditor3.Font = ABB.Robotics.Tps.Windows.Forms.TpsFont.Font11;
             this.numEditor3.ForeColor = System.Drawing.SystemColors.ControlText;
             this.numEditor3.Location = new System.Drawing.Point(200, 83);
@@ -511,7 +511,7 @@ private ABB.Robotics.Tps.Windows.Forms.NumEditor numEditor6;
             // 
             // numEditor2
             // 
-            this.numEditor2.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_3DP", "SetpointHeatZone2")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.numEditor2.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_3DP", "SetpointHeatZone2")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.numEditor2.Font = ABB.Robotics.Tps.Windows.Forms.TpsFont.Font11;
             this.numEditor2.ForeColor = System.Drawing.SystemColors.ControlText;
             this.numEditor2.Location = new System.Drawing.Point(200, 54);
@@ -520,7 +520,7 @@ private ABB.Robotics.Tps.Windows.Forms.NumEditor numEditor6;
             // 
             // numEditor1
             // 
-            this.numEditor1.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_3DP", "SetpointHeatZone1")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.numEditor1.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_3DP", "SetpointHeatZone1")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.numEditor1.Font = ABB.Robotics.Tps.Windows.Forms.TpsFont.Font11;
             this.numEditor1.ForeColor = System.Drawing.SystemColors.ControlText;
             this.numEditor1.Location = new System.Drawing.Point(200, 25);
