@@ -408,7 +408,7 @@ namespace AM_GUI {
 			// 
 			// numEditor3
 			// 
-			this.numEditor3.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI","T_GUI_FAN_CONTROL_3DP","nFanNoIO")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+			this.numEditor3.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI","T_GUI_FAN_CONTROL_3DP","nFanNoIO")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.numEditor3.Font = ABB.Robotics.Tps.Windows.Forms.TpsFont.Font11;
 			this.numEditor3.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.numEditor3.Location = new System.Drawing.Point(28,68);
@@ -432,7 +432,7 @@ namespace AM_GUI {
 			// 
 			// numEditor2
 			// 
-			this.numEditor2.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI","T_GUI_FAN_CONTROL_3DP","nFanSpeedIO")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+			this.numEditor2.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI","T_GUI_FAN_CONTROL_3DP","nFanSpeedIO")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
 			this.numEditor2.Font = ABB.Robotics.Tps.Windows.Forms.TpsFont.Font11;
 			this.numEditor2.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.numEditor2.Location = new System.Drawing.Point(28,128);

@@ -10,9 +10,9 @@ namespace AM_GUI {
     using System.Windows.Forms;
     
     /// <summary>
-    /// Screen for building the fan setpoint list on the controller. Its editors and table only
-    /// display RAPID data from module T_GUI_FAN_CONTROL_3DP. Every binding uses
-    /// DataSourceUpdateMode.Never, so edits here are never written back through the bindings. The
+    /// Screen for building the fan setpoint list on the controller, from RAPID data in module
+    /// T_GUI_FAN_CONTROL_3DP. The table is bound read-only (DataSourceUpdateMode.Never); the three
+    /// editors bind with OnPropertyChanged, so a value entered is written to its RAPID variable. The
     /// buttons only send a command code to the controller.
     /// </summary>
     public class FanSetpoints : ABB.Robotics.ScreenMaker.Windows.Forms.ScreenForm {
@@ -358,7 +358,7 @@ namespace AM_GUI {
             // 
             // numEditor1
             // 
-            this.numEditor1.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_FAN_CONTROL_3DP", "nFanLayerNo")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.numEditor1.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_FAN_CONTROL_3DP", "nFanLayerNo")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.numEditor1.Font = ABB.Robotics.Tps.Windows.Forms.TpsFont.Font11;
             this.numEditor1.ForeColor = System.Drawing.SystemColors.ControlText;
             this.numEditor1.Location = new System.Drawing.Point(17, 38);
@@ -377,7 +377,7 @@ namespace AM_GUI {
             // 
             // numEditor2
             // 
-            this.numEditor2.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_FAN_CONTROL_3DP", "nFanSpeedSetpoint")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.numEditor2.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_FAN_CONTROL_3DP", "nFanSpeedSetpoint")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.numEditor2.Font = ABB.Robotics.Tps.Windows.Forms.TpsFont.Font11;
             this.numEditor2.ForeColor = System.Drawing.SystemColors.ControlText;
             this.numEditor2.Location = new System.Drawing.Point(17, 134);
@@ -507,7 +507,7 @@ namespace AM_GUI {
             // 
             // numEditor3
             // 
-            this.numEditor3.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_FAN_CONTROL_3DP", "nFanNoSetpoint")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never));
+            this.numEditor3.DataBindings.Add(new System.Windows.Forms.Binding("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_FAN_CONTROL_3DP", "nFanNoSetpoint")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged));
             this.numEditor3.Font = ABB.Robotics.Tps.Windows.Forms.TpsFont.Font11;
             this.numEditor3.ForeColor = System.Drawing.SystemColors.ControlText;
             this.numEditor3.Location = new System.Drawing.Point(17, 86);
