@@ -313,7 +313,7 @@ namespace AM_GUI
 			this.groupBox5.Tag = null;
 			this.groupBox5.Title = "Max deviation";
 			this.groupBox5.VerticalAlign = ABB.Robotics.Tps.Windows.Forms.VerAlign.Top;
-			this.numEditor1.DataBindings.Add("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_BED_CONTROL_3DP", "nBedTempMaxDeviation")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.Never);
+			this.numEditor1.DataBindings.Add("Value", new ABB.Robotics.ScreenMaker.Windows.Forms.SingleBindingSource(new ABB.Robotics.DataBinding.RapidDataObject("T_GUI", "T_GUI_BED_CONTROL_3DP", "nBedTempMaxDeviation")), "Value", true, System.Windows.Forms.DataSourceUpdateMode.OnPropertyChanged);
 			this.numEditor1.Font = ABB.Robotics.Tps.Windows.Forms.TpsFont.Font11;
 			this.numEditor1.ForeColor = System.Drawing.SystemColors.ControlText;
 			this.numEditor1.Location = new System.Drawing.Point(12, 35);
