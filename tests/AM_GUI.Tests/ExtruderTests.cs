@@ -8,30 +8,26 @@ namespace AM_GUI.Tests
 {
     public class ExtruderTests
     {
-        const string Button = "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton := ";
 
         [Fact]
         public void ExtruderShowsProcessValuesAndItsButtonsWriteTheirCodes()
         {
-            using (var pendant = new Pendant())
+            using (var pendant = new Pendant(2))
             {
-                pendant.PressMenu(2);
                 Assert.Equal(new[] { "37", "120", "1.5", "4", "1.00", "1.02", "30", "45", "100" },
                     new[] { "tpsLabelCurrLayerVal", "tpsLabelTotLayerVal", "tpsLabel4", "tpsLabel7", "tpsLabel10", "tpsLabel11", "tpsLabel5", "tpsLabel1", "tpsLabel2" }.Select(name => pendant.Find<TpsLabel>(name).Text));
                 pendant.ClearWrites();
                 foreach (string button in new[] { "button2", "button1", "button3", "button4", "button5", "button6" })
                     pendant.Press(button);
-                Assert.Equal(new[] { "5", "6", "7", "8", "9", "10" }.Select(code => Button + code), pendant.Writes);
+                Assert.Equal(new[] { "5", "6", "7", "8", "9", "10" }.Select(code => Pendant.Button + code), pendant.Writes);
             }
         }
 
         [Fact]
         public void HeatSetpointsAreWrittenAndActualTemperaturesFollowTheSignals()
         {
-            using (var pendant = new Pendant())
+            using (var pendant = new Pendant(3, 0))
             {
-                pendant.PressMenu(3);
-                pendant.PressMenu(0);
                 pendant.ClearWrites();
                 pendant.Find<NumEditor>("numEditor2").Value = 230;
                 pendant.Find<NumEditor>("numEditor6").Value = 8;
@@ -45,10 +41,8 @@ namespace AM_GUI.Tests
         [Fact]
         public void SupervisionTextAndColourFollowTheSupervisionValue()
         {
-            using (var pendant = new Pendant())
+            using (var pendant = new Pendant(3, 0))
             {
-                pendant.PressMenu(3);
-                pendant.PressMenu(0);
                 var supervision = pendant.Find<TpsLabel>("tpsLabel14");
                 Assert.Equal("Temperature OK", supervision.Text);
                 Assert.Equal(Color.Green, supervision.BackColor);
@@ -63,10 +57,8 @@ namespace AM_GUI.Tests
         [Fact]
         public void HeatZonesLabelAndButtonFollowHeatOnAndTheButtonWritesItsCode()
         {
-            using (var pendant = new Pendant())
+            using (var pendant = new Pendant(3, 0))
             {
-                pendant.PressMenu(3);
-                pendant.PressMenu(0);
                 var heat = pendant.Find<TpsLabel>("tpsLabel15");
                 var button = pendant.Find<Button>("button1");
                 Assert.Equal(new object[] { "Heat Zones On", Color.Green, "Turn Heat Zones Off" }, new object[] { heat.Text, heat.BackColor, button.Text });
@@ -74,7 +66,7 @@ namespace AM_GUI.Tests
                 Assert.Equal(new object[] { "Heat Zones Off", Color.Red, "Turn Heat Zones On" }, new object[] { heat.Text, heat.BackColor, button.Text });
                 pendant.ClearWrites();
                 pendant.Press("button1");
-                Assert.Equal(new[] { Button + "15" }, pendant.Writes);
+                Assert.Equal(new[] { Pendant.Button + "15" }, pendant.Writes);
             }
         }
     }

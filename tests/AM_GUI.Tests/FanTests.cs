@@ -8,21 +8,12 @@ namespace AM_GUI.Tests
 {
     public class FanTests
     {
-        const string Button = "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton := ";
         const string Fans = "RAPID/T_GUI/T_GUI_FAN_CONTROL_3DP/";
-
-        static Pendant OpenFans()
-        {
-            var pendant = new Pendant();
-            pendant.PressMenu(3);
-            pendant.PressMenu(1);
-            return pendant;
-        }
 
         [Fact]
         public void FanStatusShowsStateSpeedAndEnabledFans()
         {
-            using (var pendant = OpenFans())
+            using (var pendant = new Pendant(3, 1))
             {
                 var fan1 = pendant.Find<TpsLabel>("tpsLabel32");
                 var fan3 = pendant.Find<TpsLabel>("tpsLabel34");
@@ -41,7 +32,7 @@ namespace AM_GUI.Tests
         [Fact]
         public void ManualSetWritesFanAndSpeedAndTheButtonFollowsValidity()
         {
-            using (var pendant = OpenFans())
+            using (var pendant = new Pendant(3, 1))
             {
                 pendant.ClearWrites();
                 var fan = pendant.Find<NumEditor>("numEditor3");
@@ -49,7 +40,7 @@ namespace AM_GUI.Tests
                 pendant.Find<NumEditor>("numEditor2").Value = 50;
                 fan.Value = 20;
                 pendant.Press("button1");
-                Assert.Equal(new[] { Fans + "nFanNoIO := 3", Fans + "nFanSpeedIO := 50", Fans + "nFanNoIO := 13", Button + "20" }, pendant.Writes);
+                Assert.Equal(new[] { Fans + "nFanNoIO := 3", Fans + "nFanSpeedIO := 50", Fans + "nFanNoIO := 13", Pendant.Button + "20" }, pendant.Writes);
                 var set = pendant.Find<Button>("button1");
                 RobotController.Apply(Fans + "nFanValid := 1");
                 Assert.Equal(new object[] { "Fan number not valid", Color.Red }, new object[] { set.Text, set.BackColor });
@@ -61,7 +52,7 @@ namespace AM_GUI.Tests
         [Fact]
         public void SetpointsListShowsTheRowsAndItsButtonsWrite()
         {
-            using (var pendant = OpenFans())
+            using (var pendant = new Pendant(3, 1))
             {
                 var fanIO = pendant.Top;
                 pendant.PressMenu(0);
@@ -80,7 +71,7 @@ namespace AM_GUI.Tests
                 pendant.Press("btnApply");
                 pendant.Press("button1");
                 pendant.Press("btnClear");
-                Assert.Equal(new[] { Fans + "nFanLayerNo := 5", Fans + "nFanNoSetpoint := 2", Fans + "nFanSpeedSetpoint := 80", Button + "17", Button + "18", Button + "19" }, pendant.Writes);
+                Assert.Equal(new[] { Fans + "nFanLayerNo := 5", Fans + "nFanNoSetpoint := 2", Fans + "nFanSpeedSetpoint := 80", Pendant.Button + "17", Pendant.Button + "18", Pendant.Button + "19" }, pendant.Writes);
 
                 pendant.PressMenu(4);
                 Assert.Same(fanIO, pendant.Top);

@@ -8,7 +8,6 @@ namespace AM_GUI.Tests
 {
     public class MainScreenTests
     {
-        const string Button = "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton := ";
 
         [Fact]
         public void TrimButtonsWriteTheirCodes()
@@ -19,7 +18,7 @@ namespace AM_GUI.Tests
                 pendant.Press("buttonAdd");
                 pendant.Press("buttonAdd");
                 pendant.Press("buttonSubtract");
-                Assert.Equal(new[] { Button + "1", Button + "1", Button + "2" }, pendant.Writes);
+                Assert.Equal(new[] { Pendant.Button + "1", Pendant.Button + "1", Pendant.Button + "2" }, pendant.Writes);
             }
         }
 
@@ -44,7 +43,7 @@ namespace AM_GUI.Tests
             {
                 pendant.ClearWrites();
                 pendant.Find<NumEditor>("numEditorLayerCoolingTime").Value = 25;
-                Assert.Equal(new[] { "RAPID/T_GUI/T_GUI_3DP/nLayerCoolTime := 25", Button + "4" }, pendant.Writes);
+                Assert.Equal(new[] { "RAPID/T_GUI/T_GUI_3DP/nLayerCoolTime := 25", Pendant.Button + "4" }, pendant.Writes);
             }
         }
 
@@ -79,7 +78,7 @@ namespace AM_GUI.Tests
                     pendant.PressMenu(4);
                     Assert.Same(pendant.Main, pendant.Top);
                 }
-                Assert.Equal(Button + "14", pendant.Writes[0]);
+                Assert.Equal(Pendant.Button + "14", pendant.Writes[0]);
                 pendant.PressMenu(4);
                 Assert.True(pendant.Main.IsDisposed);
                 Assert.Empty(pendant.MessageBoxes);
@@ -89,14 +88,13 @@ namespace AM_GUI.Tests
         [Fact]
         public void AdditionsScreenOpensTheDeviceScreensAndSystemInfo()
         {
-            using (var pendant = new Pendant())
+            using (var pendant = new Pendant(3))
             {
-                pendant.PressMenu(3);
                 var additions = pendant.Top;
                 Assert.Equal("120", pendant.Find<TpsLabel>("tpsLabel3").Text);
                 pendant.ClearWrites();
                 pendant.Press("buttonSubtract");
-                Assert.Equal(new[] { Button + "2" }, pendant.Writes);
+                Assert.Equal(new[] { Pendant.Button + "2" }, pendant.Writes);
                 string[] titles = { "Extruder Heat Control", "Fans", "Print Bed Heat Zones", "System Info" };
                 for (int item = 0; item < titles.Length; item++)
                 {

@@ -16,12 +16,18 @@ namespace AM_GUI.Tests
         readonly StringWriter writes = new StringWriter();
         readonly TextWriter console = Console.Out;
 
-        public Pendant()
+        /// <summary>The start of a write of a button code.</summary>
+        public const string Button = "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton := ";
+
+        /// <summary>Starts the application, then presses the given command bar items one screen after another.</summary>
+        public Pendant(params int[] menuItems)
         {
             RobotController.Load(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "controller-test.dat"));
             Console.SetOut(writes);
             Startup = new Startup();
             Main = Startup.Start();
+            foreach (int item in menuItems)
+                PressMenu(item);
         }
 
         public Startup Startup { get; }

@@ -8,21 +8,12 @@ namespace AM_GUI.Tests
 {
     public class PrintBedTests
     {
-        const string Button = "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton := ";
         const string Bed = "RAPID/T_GUI/T_GUI_BED_CONTROL_3DP/";
-
-        static Pendant OpenPrintBed()
-        {
-            var pendant = new Pendant();
-            pendant.PressMenu(3);
-            pendant.PressMenu(2);
-            return pendant;
-        }
 
         [Fact]
         public void ZoneStatusShowsStateSetpointActualAndEnabledZones()
         {
-            using (var pendant = OpenPrintBed())
+            using (var pendant = new Pendant(3, 2))
             {
                 var zone3 = pendant.Find<TpsLabel>("tpsLabel3");
                 Assert.Equal(new object[] { "0", Color.LightGray, "0", "23" },
@@ -41,7 +32,7 @@ namespace AM_GUI.Tests
         [Fact]
         public void ManualSetAndMaxDeviationAreWrittenAndApplyFollowsValidity()
         {
-            using (var pendant = OpenPrintBed())
+            using (var pendant = new Pendant(3, 2))
             {
                 pendant.ClearWrites();
                 var zone = pendant.Find<NumEditor>("numEditor3");
@@ -50,7 +41,7 @@ namespace AM_GUI.Tests
                 zone.Value = 30;
                 pendant.Find<NumEditor>("numEditor1").Value = 5;
                 pendant.Press("button1");
-                Assert.Equal(new[] { Bed + "nBedNoIO := 21", Bed + "nBedTempIO := 70", Bed + "nBedTempMaxDeviation := 5", Button + "24" }, pendant.Writes);
+                Assert.Equal(new[] { Bed + "nBedNoIO := 21", Bed + "nBedTempIO := 70", Bed + "nBedTempMaxDeviation := 5", Pendant.Button + "24" }, pendant.Writes);
                 var apply = pendant.Find<Button>("button1");
                 RobotController.Apply(Bed + "nBedValid := 1");
                 Assert.Equal(new object[] { "Bed number not valid", Color.Red }, new object[] { apply.Text, apply.BackColor });
@@ -60,7 +51,7 @@ namespace AM_GUI.Tests
         [Fact]
         public void SetpointsListShowsTheRowsAndItsButtonsWrite()
         {
-            using (var pendant = OpenPrintBed())
+            using (var pendant = new Pendant(3, 2))
             {
                 var printBed = pendant.Top;
                 pendant.PressMenu(0);
@@ -76,7 +67,7 @@ namespace AM_GUI.Tests
                 pendant.Press("btnApply");
                 pendant.Press("button1");
                 pendant.Press("btnClear");
-                Assert.Equal(new[] { Bed + "nBedLayerNo := 8", Bed + "nBedNoSetpoint := 4", Bed + "nBedTempSetpoint := 75", Button + "21", Button + "22", Button + "23" }, pendant.Writes);
+                Assert.Equal(new[] { Bed + "nBedLayerNo := 8", Bed + "nBedNoSetpoint := 4", Bed + "nBedTempSetpoint := 75", Pendant.Button + "21", Pendant.Button + "22", Pendant.Button + "23" }, pendant.Writes);
 
                 pendant.PressMenu(4);
                 Assert.Same(printBed, pendant.Top);

@@ -7,14 +7,12 @@ namespace AM_GUI.Tests
 {
     public class PrintScheduleAndSpeedTests
     {
-        const string Button = "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton := ";
 
         [Fact]
         public void PrintScheduleShowsTheQueueAndItsButtonsWriteTheirCodes()
         {
-            using (var pendant = new Pendant())
+            using (var pendant = new Pendant(0))
             {
-                pendant.PressMenu(0);
                 string[] slots = { "tpsLabel2", "tpsLabel3", "tpsLabel4", "tpsLabel6", "tpsLabel7", "tpsLabel8", "tpsLabel9", "tpsLabel11", "tpsLabel10", "tpsLabel1" };
                 Assert.Equal(new[] { "Bracket_A4", "Housing_B2", "Gear_C1", "", "", "", "", "", "", "" }, slots.Select(name => pendant.Find<TpsLabel>(name).Text));
                 Assert.Equal("Printing", pendant.Find<TpsLabel>("tpsLabel5").Text);
@@ -25,7 +23,7 @@ namespace AM_GUI.Tests
                 pendant.Press("button1");
                 pendant.Press("button2");
                 pendant.Press("button3");
-                Assert.Equal(new[] { Button + "11", Button + "12", Button + "13" }, pendant.Writes);
+                Assert.Equal(new[] { Pendant.Button + "11", Pendant.Button + "12", Pendant.Button + "13" }, pendant.Writes);
 
                 pendant.PressMenu(4);
                 Assert.Same(pendant.Main, pendant.Top);
@@ -36,9 +34,8 @@ namespace AM_GUI.Tests
         [Fact]
         public void ExportsListShowsThePrintsAndWritesTheChoice()
         {
-            using (var pendant = new Pendant())
+            using (var pendant = new Pendant(0))
             {
-                pendant.PressMenu(0);
                 var exports = pendant.Find<ComboBox>("comboBox1");
                 Assert.Equal(new[] { "Bracket_A4", "Housing_B2", "Gear_C1", "Panel_D7", "Nozzle_E3" }, exports.Items.Cast<object>().Select(exports.GetItemText));
                 pendant.ClearWrites();
@@ -52,16 +49,15 @@ namespace AM_GUI.Tests
         [Fact]
         public void SpeedEditorWritesOnlyWhileTrimIsAllowedAndClearWritesItsCode()
         {
-            using (var pendant = new Pendant())
+            using (var pendant = new Pendant(1))
             {
-                pendant.PressMenu(1);
                 Assert.Equal(new[] { "40", "38.5", "41.2", "12.7" }, new[] { "tpsLabel5", "tpsLabel9", "tpsLabel6", "tpsLabel7" }.Select(name => pendant.Find<TpsLabel>(name).Text));
                 var speed = pendant.Find<NumEditor>("numEditor1");
                 Assert.True(speed.Enabled);
                 pendant.ClearWrites();
                 speed.Value = 45;
                 pendant.Press("button2");
-                Assert.Equal(new[] { "RAPID/T_GUI/T_GUI_3DP/nSpeedProgrammed := 45", Button + "16" }, pendant.Writes);
+                Assert.Equal(new[] { "RAPID/T_GUI/T_GUI_3DP/nSpeedProgrammed := 45", Pendant.Button + "16" }, pendant.Writes);
                 RobotController.Apply("RAPID/T_GUI/T_GUI_3DP/GUIspeedTrim := FALSE");
                 Assert.False(speed.Enabled);
             }
