@@ -97,11 +97,17 @@ namespace ABB.Robotics.Tps.Windows.Forms
     public class Button : System.Windows.Forms.Button
     {
         int selectedStateIndex = -1;
+        ContentAlignmentABB textAlign;
 
+        /// <summary>MiddleLeft and TopLeft as named; C, MiddleCenter and Default centre the text.</summary>
         public new ContentAlignmentABB TextAlign
         {
-            get { return base.TextAlign == ContentAlignment.MiddleLeft ? ContentAlignmentABB.MiddleLeft : base.TextAlign == ContentAlignment.TopLeft ? ContentAlignmentABB.TopLeft : ContentAlignmentABB.MiddleCenter; }
-            set { base.TextAlign = value == ContentAlignmentABB.MiddleLeft ? ContentAlignment.MiddleLeft : value == ContentAlignmentABB.TopLeft ? ContentAlignment.TopLeft : ContentAlignment.MiddleCenter; }
+            get { return textAlign; }
+            set
+            {
+                textAlign = value;
+                base.TextAlign = value == ContentAlignmentABB.MiddleLeft ? ContentAlignment.MiddleLeft : value == ContentAlignmentABB.TopLeft ? ContentAlignment.TopLeft : ContentAlignment.MiddleCenter;
+            }
         }
 
         public bool AllowMultipleStates { get; set; }

@@ -42,12 +42,11 @@ namespace ABB.Robotics.ScreenMaker.Windows.Forms
     public class Index : Component, IBindableComponent
     {
         int value;
-        ControlBindingsCollection dataBindings;
-        BindingContext bindingContext = new BindingContext();
 
         public Index(int value)
         {
             this.value = value;
+            DataBindings = new ControlBindingsCollection(this);
         }
 
         public event EventHandler ValueChanged;
@@ -64,16 +63,9 @@ namespace ABB.Robotics.ScreenMaker.Windows.Forms
             }
         }
 
-        public ControlBindingsCollection DataBindings
-        {
-            get { return dataBindings ?? (dataBindings = new ControlBindingsCollection(this)); }
-        }
+        public ControlBindingsCollection DataBindings { get; private set; }
 
-        public BindingContext BindingContext
-        {
-            get { return bindingContext; }
-            set { bindingContext = value; }
-        }
+        public BindingContext BindingContext { get; set; } = new BindingContext();
     }
 
     /// <summary>One value on the controller (an array element where indexes are given) as the property Value.</summary>
