@@ -154,7 +154,8 @@ namespace ABB.Robotics.Tps.Windows.Forms
         }
     }
 
-    /// <summary>Shows a number; a tap opens a number pad, and the value entered is held within Minimum..Maximum.</summary>
+    /// <summary>Shows a number as it is given; a tap opens a number pad on top of the screen, and the value entered
+    /// there is held within Minimum..Maximum.</summary>
     public class NumEditor : Label
     {
         decimal value;
@@ -180,7 +181,6 @@ namespace ABB.Robotics.Tps.Windows.Forms
             get { return value; }
             set
             {
-                value = Math.Max(Minimum, Math.Min(Maximum, ShowDecimalPoint ? value : Math.Round(value)));
                 if (this.value == value)
                     return;
                 this.value = value;
@@ -189,20 +189,24 @@ namespace ABB.Robotics.Tps.Windows.Forms
             }
         }
 
+        /// <summary>The pad does not block, as a modal window would disable the screens (and so their Enabled bindings).</summary>
         protected override void OnClick(EventArgs e)
         {
             base.OnClick(e);
-            using (var pad = new Form { Text = "Enter a number", ClientSize = new Size(220, 70), FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent })
+            var pad = new Form { Text = "Enter a number", ClientSize = new Size(220, 70), FormBorderStyle = FormBorderStyle.FixedDialog, StartPosition = FormStartPosition.CenterParent };
+            var entry = new TextBox { Text = Text, Location = new Point(10, 10), Width = 200 };
+            var ok = new System.Windows.Forms.Button { Text = "OK", Location = new Point(135, 38) };
+            ok.Click += delegate
             {
-                var entry = new TextBox { Text = Text, Location = new Point(10, 10), Width = 200 };
-                var ok = new System.Windows.Forms.Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(135, 38) };
-                pad.Controls.Add(entry);
-                pad.Controls.Add(ok);
-                pad.AcceptButton = ok;
                 decimal entered;
-                if (pad.ShowDialog(this) == DialogResult.OK && decimal.TryParse(entry.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out entered))
-                    Value = entered;
-            }
+                if (decimal.TryParse(entry.Text, NumberStyles.Number, CultureInfo.InvariantCulture, out entered))
+                    Value = Math.Max(Minimum, Math.Min(Maximum, ShowDecimalPoint ? entered : Math.Round(entered)));
+                pad.Close();
+            };
+            pad.Controls.Add(entry);
+            pad.Controls.Add(ok);
+            pad.AcceptButton = ok;
+            pad.Show(FindForm());
         }
     }
 

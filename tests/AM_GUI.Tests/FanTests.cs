@@ -35,10 +35,9 @@ namespace AM_GUI.Tests
             using (var pendant = new Pendant(3, 1))
             {
                 pendant.ClearWrites();
-                var fan = pendant.Find<NumEditor>("numEditor3");
-                fan.Value = 3;
-                pendant.Find<NumEditor>("numEditor2").Value = 50;
-                fan.Value = 20;
+                pendant.Enter("numEditor3", "3");
+                pendant.Enter("numEditor2", "50");
+                pendant.Enter("numEditor3", "20");
                 pendant.Press("button1");
                 Assert.Equal(new[] { Fans + "nFanNoIO := 3", Fans + "nFanSpeedIO := 50", Fans + "nFanNoIO := 13", Pendant.Button + "20" }, pendant.Writes);
                 var set = pendant.Find<Button>("button1");

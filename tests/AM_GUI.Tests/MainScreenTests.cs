@@ -28,11 +28,14 @@ namespace AM_GUI.Tests
             using (var pendant = new Pendant())
             {
                 pendant.ClearWrites();
-                var trim = pendant.Find<NumEditor>("numEditor1");
-                trim.Value = 12;
-                trim.Value = 60;
+                pendant.Enter("numEditor1", "12");
+                pendant.Enter("numEditor1", "60");
                 Assert.Equal(new[] { "RAPID/T_GUI/T_GUI_3DP/nActiveLayerHeightTrim := 12", "RAPID/T_GUI/T_GUI_3DP/nActiveLayerHeightTrim := 50" }, pendant.Writes);
                 Assert.Equal("50", pendant.Find<TpsLabel>("tpsLabel2").Text);
+                pendant.ClearWrites();
+                RobotController.Apply("RAPID/T_GUI/T_GUI_3DP/nActiveLayerHeightTrim := 70");
+                Assert.Equal("70", pendant.Find<NumEditor>("numEditor1").Text);
+                Assert.Empty(pendant.Writes);
             }
         }
 

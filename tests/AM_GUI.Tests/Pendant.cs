@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using ABB.Robotics.ScreenMaker.Windows.Forms;
 using ABB.Robotics.Tps.Windows.Forms;
@@ -64,6 +65,16 @@ namespace AM_GUI.Tests
         public void Press(string buttonName)
         {
             Find<System.Windows.Forms.Button>(buttonName).PerformClick();
+        }
+
+        /// <summary>Taps a number editor and enters the text on its number pad, as an operator does.</summary>
+        public void Enter(string editorName, string text)
+        {
+            var editor = Find<NumEditor>(editorName);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(editor, new object[] { EventArgs.Empty });
+            Form pad = editor.FindForm().OwnedForms.Last();
+            pad.Controls.OfType<TextBox>().Single().Text = text;
+            pad.Controls.OfType<System.Windows.Forms.Button>().Single().PerformClick();
         }
 
         public void PressMenu(int index)

@@ -35,11 +35,10 @@ namespace AM_GUI.Tests
             using (var pendant = new Pendant(3, 2))
             {
                 pendant.ClearWrites();
-                var zone = pendant.Find<NumEditor>("numEditor3");
-                zone.Value = 21;
-                pendant.Find<NumEditor>("numEditor2").Value = 70;
-                zone.Value = 30;
-                pendant.Find<NumEditor>("numEditor1").Value = 5;
+                pendant.Enter("numEditor3", "21");
+                pendant.Enter("numEditor2", "70");
+                pendant.Enter("numEditor3", "30");
+                pendant.Enter("numEditor1", "5");
                 pendant.Press("button1");
                 Assert.Equal(new[] { Bed + "nBedNoIO := 21", Bed + "nBedTempIO := 70", Bed + "nBedTempMaxDeviation := 5", Pendant.Button + "24" }, pendant.Writes);
                 var apply = pendant.Find<Button>("button1");

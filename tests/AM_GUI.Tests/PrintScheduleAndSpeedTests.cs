@@ -55,7 +55,8 @@ namespace AM_GUI.Tests
                 var speed = pendant.Find<NumEditor>("numEditor1");
                 Assert.True(speed.Enabled);
                 pendant.ClearWrites();
-                speed.Value = 45;
+                pendant.Enter("numEditor1", "45");
+                Assert.True(speed.Enabled);
                 pendant.Press("button2");
                 Assert.Equal(new[] { "RAPID/T_GUI/T_GUI_3DP/nSpeedProgrammed := 45", Pendant.Button + "16" }, pendant.Writes);
                 RobotController.Apply("RAPID/T_GUI/T_GUI_3DP/GUIspeedTrim := FALSE");
