@@ -64,9 +64,9 @@ namespace AM_GUI.Tests
                 Assert.Equal("70", pendant.Top.Controls.Find("groupBox2", true).Single().Controls.OfType<TpsLabel>().Single(label => label.Top == 286 && label.Left == 287).Text);
 
                 pendant.ClearWrites();
-                pendant.Find<NumEditor>("numEditor1").Value = 5;
-                pendant.Find<NumEditor>("numEditor3").Value = 2;
-                pendant.Find<NumEditor>("numEditor2").Value = 80;
+                pendant.Enter("numEditor1", "5");
+                pendant.Enter("numEditor3", "2");
+                pendant.Enter("numEditor2", "80");
                 pendant.Press("btnApply");
                 pendant.Press("button1");
                 pendant.Press("btnClear");
