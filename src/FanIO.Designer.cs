@@ -514,7 +514,7 @@ namespace AM_GUI {
 			this.groupBox1.Location = new System.Drawing.Point(18,39);
 			this.groupBox1.Name = "groupBox1";
 			this.groupBox1.Size = new System.Drawing.Size(227,289);
-			this.groupBox1.Tag = ((object)(null));
+			this.groupBox1.Tag = null;
 			this.groupBox1.Title = @"Input";
 			this.groupBox1.VerticalAlign = ABB.Robotics.Tps.Windows.Forms.VerAlign.MiddleCenter;
 			// 
@@ -532,7 +532,7 @@ namespace AM_GUI {
 			this.groupBox2.Location = new System.Drawing.Point(251,39);
 			this.groupBox2.Name = "groupBox2";
 			this.groupBox2.Size = new System.Drawing.Size(375,289);
-			this.groupBox2.Tag = ((object)(null));
+			this.groupBox2.Tag = null;
 			this.groupBox2.Title = @"Status";
 			this.groupBox2.VerticalAlign = ABB.Robotics.Tps.Windows.Forms.VerAlign.MiddleCenter;
 			// 
@@ -568,7 +568,7 @@ namespace AM_GUI {
 			this.groupBox4.Location = new System.Drawing.Point(188,40);
 			this.groupBox4.Name = "groupBox4";
 			this.groupBox4.Size = new System.Drawing.Size(152,220);
-			this.groupBox4.Tag = ((object)(null));
+			this.groupBox4.Tag = null;
 			this.groupBox4.Title = @"";
 			this.groupBox4.VerticalAlign = ABB.Robotics.Tps.Windows.Forms.VerAlign.MiddleCenter;
 			// 
@@ -878,7 +878,7 @@ namespace AM_GUI {
 			this.groupBox3.Location = new System.Drawing.Point(20,40);
 			this.groupBox3.Name = "groupBox3";
 			this.groupBox3.Size = new System.Drawing.Size(152,220);
-			this.groupBox3.Tag = ((object)(null));
+			this.groupBox3.Tag = null;
 			this.groupBox3.Title = @"";
 			this.groupBox3.VerticalAlign = ABB.Robotics.Tps.Windows.Forms.VerAlign.MiddleCenter;
 			// 
