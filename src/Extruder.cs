@@ -548,12 +548,10 @@ namespace AM_GUI
             try
             {
                 this.CloseMe();
-                return;
             }
             catch (System.Exception ex)
             {
-                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in mnuBtn5_Click", System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxButtons.OK, new object[0]);
-                return;
+                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in mnuBtn5_Click", System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxButtons.OK);
             }
         }
 
@@ -569,13 +567,11 @@ namespace AM_GUI
                 // controller sees whatever that variable holds. If two variables hold the same
                 // value, the controller cannot tell those buttons apart.
                 ABB.Robotics.ScreenMaker.Base.IApplicationVariable var_buttonactive = this.ScreenServices.ApplicationVariables["ButtonAddFWDrot"];
-                (DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton")).Value = ((ABB.Robotics.Controllers.RapidDomain.IRapidData)((object)var_buttonactive.Value));
-                return;
+                DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (ABB.Robotics.Controllers.RapidDomain.IRapidData)var_buttonactive.Value;
             }
             catch (System.Exception ex)
             {
-                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button2_Click", System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxButtons.OK, new object[0]);
-                return;
+                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button2_Click", System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxButtons.OK);
             }
         }
 
@@ -588,13 +584,11 @@ namespace AM_GUI
             try
             {
                 ABB.Robotics.ScreenMaker.Base.IApplicationVariable var_buttonactive = this.ScreenServices.ApplicationVariables["ButtonSubFWDrot"];
-                (DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton")).Value = ((ABB.Robotics.Controllers.RapidDomain.IRapidData)((object)var_buttonactive.Value));
-                return;
+                DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (ABB.Robotics.Controllers.RapidDomain.IRapidData)var_buttonactive.Value;
             }
             catch (System.Exception ex)
             {
-                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button1_Click", System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxButtons.OK, new object[0]);
-                return;
+                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button1_Click", System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxButtons.OK);
             }
         }
 
@@ -606,13 +600,11 @@ namespace AM_GUI
             try
             {
                 ABB.Robotics.ScreenMaker.Base.IApplicationVariable var_buttonactive = this.ScreenServices.ApplicationVariables["ButtonSubBWDrot"];
-                (DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton")).Value = ((ABB.Robotics.Controllers.RapidDomain.IRapidData)((object)var_buttonactive.Value));
-                return;
+                DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (ABB.Robotics.Controllers.RapidDomain.IRapidData)var_buttonactive.Value;
             }
             catch (System.Exception ex)
             {
-                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button4_Click", System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxButtons.OK, new object[0]);
-                return;
+                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button4_Click", System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxButtons.OK);
             }
         }
 
@@ -624,13 +616,11 @@ namespace AM_GUI
             try
             {
                 ABB.Robotics.ScreenMaker.Base.IApplicationVariable var_buttonactive = this.ScreenServices.ApplicationVariables["ButtonAddBWDrot"];
-                (DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton")).Value = ((ABB.Robotics.Controllers.RapidDomain.IRapidData)((object)var_buttonactive.Value));
-                return;
+                DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (ABB.Robotics.Controllers.RapidDomain.IRapidData)var_buttonactive.Value;
             }
             catch (System.Exception ex)
             {
-                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button3_Click", System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxButtons.OK, new object[0]);
-                return;
+                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button3_Click", System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxButtons.OK);
             }
         }
 
@@ -643,13 +633,11 @@ namespace AM_GUI
             try
             {
                 ABB.Robotics.ScreenMaker.Base.IApplicationVariable var_buttonactive = this.ScreenServices.ApplicationVariables["ButtonSubFlow"];
-                (DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton")).Value = ((ABB.Robotics.Controllers.RapidDomain.IRapidData)((object)var_buttonactive.Value));
-                return;
+                DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (ABB.Robotics.Controllers.RapidDomain.IRapidData)var_buttonactive.Value;
             }
             catch (System.Exception ex)
             {
-                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button6_Click", System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxButtons.OK, new object[0]);
-                return;
+                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button6_Click", System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxButtons.OK);
             }
         }
 
@@ -661,13 +649,11 @@ namespace AM_GUI
             try
             {
                 ABB.Robotics.ScreenMaker.Base.IApplicationVariable var_buttonactive = this.ScreenServices.ApplicationVariables["ButtonAddFlow"];
-                (DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton")).Value = ((ABB.Robotics.Controllers.RapidDomain.IRapidData)((object)var_buttonactive.Value));
-                return;
+                DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (ABB.Robotics.Controllers.RapidDomain.IRapidData)var_buttonactive.Value;
             }
             catch (System.Exception ex)
             {
-                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button5_Click", System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxButtons.OK, new object[0]);
-                return;
+                GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button5_Click", System.Windows.Forms.MessageBoxIcon.Hand, System.Windows.Forms.MessageBoxButtons.OK);
             }
         }
     }

@@ -598,7 +598,7 @@ private ABB.Robotics.Tps.Windows.Forms.NumEditor numEditor6;
             }
             catch (System.Exception ex)
             {
-                ABB.Robotics.Tps.Windows.Forms.GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in mnuClick_5", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK, new object[0]);
+                ABB.Robotics.Tps.Windows.Forms.GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in mnuClick_5", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
             }
         }
 
@@ -614,13 +614,13 @@ private ABB.Robotics.Tps.Windows.Forms.NumEditor numEditor6;
                 // nGUI_CurrentButton; its own text only follows HeatOn, which this screen never
                 // writes.
                 ABB.Robotics.ScreenMaker.Base.IApplicationVariable current = this.ScreenServices.ApplicationVariables["ExtruderHeat"];
-                // The cast goes through object, so a value that is not IRapidData throws
-                // InvalidCastException here and lands in the message box below.
-                ABB.Robotics.ScreenMaker.Windows.Forms.DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (ABB.Robotics.Controllers.RapidDomain.IRapidData)(object)current.Value;
+                // A value that is not IRapidData throws InvalidCastException here and lands in the
+                // message box below.
+                ABB.Robotics.ScreenMaker.Windows.Forms.DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (ABB.Robotics.Controllers.RapidDomain.IRapidData)current.Value;
             }
             catch (System.Exception ex)
             {
-                ABB.Robotics.Tps.Windows.Forms.GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button1_Click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK, new object[0]);
+                ABB.Robotics.Tps.Windows.Forms.GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button1_Click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
             }
         }
     }

@@ -25,7 +25,7 @@ namespace AM_GUI
             }
             catch (System.Exception ex)
             {
-                ABB.Robotics.Tps.Windows.Forms.GTPUMessageBox.Show(this, null,ex.ToString(), "Unexpected Error in mnu_btn5_click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK, new object[0]);
+                ABB.Robotics.Tps.Windows.Forms.GTPUMessageBox.Show(this, null,ex.ToString(), "Unexpected Error in mnu_btn5_click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
             }
         }
 
@@ -37,13 +37,12 @@ namespace AM_GUI
 				// FanManualSet application variable, and the cast below fails if its value is not
 				// an IRapidData.
 				IApplicationVariable manSetFan = base.ScreenServices.ApplicationVariables["FanManualSet"];
-String strPath = @"RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton";
-// The write goes to nGUI_CurrentButton, a different module from the one the status labels read.
-DataManager.GetRapidData((System.Windows.Forms.Control)this,strPath).Value = (ABB.Robotics.Controllers.RapidDomain.IRapidData)manSetFan.Value;
+				// The write goes to nGUI_CurrentButton, a different module from the one the status labels read.
+				DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (ABB.Robotics.Controllers.RapidDomain.IRapidData)manSetFan.Value;
             }
             catch (System.Exception ex)
             {
-                ABB.Robotics.Tps.Windows.Forms.GTPUMessageBox.Show(this, null,ex.ToString(), "Unexpected Error in button1_Click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK, new object[0]);
+                ABB.Robotics.Tps.Windows.Forms.GTPUMessageBox.Show(this, null,ex.ToString(), "Unexpected Error in button1_Click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
             }
         }
 
@@ -56,7 +55,7 @@ DataManager.GetRapidData((System.Windows.Forms.Control)this,strPath).Value = (AB
             }
             catch (System.Exception ex)
             {
-                ABB.Robotics.Tps.Windows.Forms.GTPUMessageBox.Show(this, null,ex.ToString(), "Unexpected Error in mnu_btn_1_click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK, new object[0]);
+                ABB.Robotics.Tps.Windows.Forms.GTPUMessageBox.Show(this, null,ex.ToString(), "Unexpected Error in mnu_btn_1_click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
             }
         }
         #endregion

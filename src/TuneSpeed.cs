@@ -352,9 +352,9 @@ namespace AM_GUI
 			{
 				// Errors are shown on the pendant instead of propagating, so a failed close leaves
 				// the screen open.
-				GTPUMessageBox.Show((System.Windows.Forms.Control)this, null,
+				GTPUMessageBox.Show(this, null,
 						exception.ToString(), "Unexpected Error in closeTuneSpeed",
-							MessageBoxIcon.Hand, MessageBoxButtons.OK, new object[0]);
+							MessageBoxIcon.Hand, MessageBoxButtons.OK);
 			}
 		}
 
@@ -374,10 +374,9 @@ namespace AM_GUI
             }
             catch (System.Exception exception)
             {
-                GTPUMessageBox.Show((System.Windows.Forms.Control)this, null,
+                GTPUMessageBox.Show(this, null,
                         exception.ToString(), "Unexpected Error in button2_Click",
-                        MessageBoxIcon.Hand, MessageBoxButtons.OK,
-                        new object[0]);
+                        MessageBoxIcon.Hand, MessageBoxButtons.OK);
             }
 
         }
