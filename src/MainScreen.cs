@@ -775,12 +775,12 @@ namespace AM_GUI
                 ApplicationVariable AppVarUpdateExportList = new ApplicationVariable("UpdateExportList", "14", typeof(Num));
                 ApplicationVariable AppVarExtruderON_OFF = new ApplicationVariable("ExtruderHeat", "15", typeof(Num));
                 ApplicationVariable AppVarMaxMinClear = new ApplicationVariable("ClearMaxMin", "16", typeof(Num));
-                ApplicationVariable AppVarFanAddCWMin = new ApplicationVariable("FanAddSetPoint", "17", typeof(Num));
-                ApplicationVariable AppVarFanRemoveCWMin = new ApplicationVariable("FanRemoveSetPoint", "18", typeof(Num));
+                ApplicationVariable AppVarFanAddSetPoint = new ApplicationVariable("FanAddSetPoint", "17", typeof(Num));
+                ApplicationVariable AppVarFanRemoveSetPoint = new ApplicationVariable("FanRemoveSetPoint", "18", typeof(Num));
                 ApplicationVariable AppVarFanClearList = new ApplicationVariable("FanClearSetpointsList", "19", typeof(Num));
                 ApplicationVariable AppVarFanManual = new ApplicationVariable("FanManualSet", "20", typeof(Num));
-                ApplicationVariable AppVarPrintBedAddCWMin = new ApplicationVariable("PrintBedAddSetPoint", "21", typeof(Num));
-                ApplicationVariable AppVarPrintBedRemoveCWMin = new ApplicationVariable("PrintBedRemoveSetPoint", "22", typeof(Num));
+                ApplicationVariable AppVarPrintBedAddSetPoint = new ApplicationVariable("PrintBedAddSetPoint", "21", typeof(Num));
+                ApplicationVariable AppVarPrintBedRemoveSetPoint = new ApplicationVariable("PrintBedRemoveSetPoint", "22", typeof(Num));
                 ApplicationVariable AppVarPrintBedClearList = new ApplicationVariable("PrintBedClearSetPointsList", "23", typeof(Num));
                 ApplicationVariable AppVarPrintBedManual = new ApplicationVariable("PrintBedManualSet", "24", typeof(Num));
 
@@ -802,12 +802,12 @@ namespace AM_GUI
                 services.ApplicationVariables.Add("UpdateExportList", AppVarUpdateExportList);
                 services.ApplicationVariables.Add("ExtruderHeat", AppVarExtruderON_OFF);
                 services.ApplicationVariables.Add("ClearMaxMin", AppVarMaxMinClear);
-                services.ApplicationVariables.Add("FanAddSetPoint", AppVarFanAddCWMin);
-                services.ApplicationVariables.Add("FanRemoveSetPoint", AppVarFanRemoveCWMin);
+                services.ApplicationVariables.Add("FanAddSetPoint", AppVarFanAddSetPoint);
+                services.ApplicationVariables.Add("FanRemoveSetPoint", AppVarFanRemoveSetPoint);
                 services.ApplicationVariables.Add("FanClearSetpointsList", AppVarFanClearList);
                 services.ApplicationVariables.Add("FanManualSet", AppVarFanManual);
-                services.ApplicationVariables.Add("PrintBedAddSetPoint", AppVarPrintBedAddCWMin);
-                services.ApplicationVariables.Add("PrintBedRemoveSetPoint", AppVarPrintBedRemoveCWMin);
+                services.ApplicationVariables.Add("PrintBedAddSetPoint", AppVarPrintBedAddSetPoint);
+                services.ApplicationVariables.Add("PrintBedRemoveSetPoint", AppVarPrintBedRemoveSetPoint);
                 services.ApplicationVariables.Add("PrintBedClearSetPointsList", AppVarPrintBedClearList);
                 services.ApplicationVariables.Add("PrintBedManualSet", AppVarPrintBedManual);
             }
