@@ -1072,9 +1072,9 @@ namespace AM_GUI
 			{
 				CloseMe();
 			}
-			catch (Exception generatedExceptionName)
+			catch (Exception ex)
 			{
-				GTPUMessageBox.Show(this, null, generatedExceptionName.ToString(), "Unexpected Error in mnu_barButton5_3_click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
+				GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in mnu_barButton5_3_click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
 			}
 		}
 		/// <summary>
@@ -1090,9 +1090,9 @@ namespace AM_GUI
 				// the error box reports it.
 				DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (ABB.Robotics.Controllers.RapidDomain.IRapidData)av.Value;
 			}
-			catch (Exception generatedExceptionName)
+			catch (Exception ex)
 			{
-				GTPUMessageBox.Show(this, null, generatedExceptionName.ToString(), "Unexpected Error in btnApply_Click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
+				GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in btnApply_Click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
 			}
 		}
 		/// <summary>
@@ -1106,9 +1106,9 @@ namespace AM_GUI
 				IApplicationVariable av = ScreenServices.ApplicationVariables["PrintBedRemoveSetPoint"];
 				DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (ABB.Robotics.Controllers.RapidDomain.IRapidData)av.Value;
 			}
-			catch (Exception generatedExceptionName)
+			catch (Exception ex)
 			{
-				GTPUMessageBox.Show(this, null, generatedExceptionName.ToString(), "Unexpected Error in button1_Click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
+				GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in button1_Click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
 			}
 		}
 		/// <summary>
@@ -1122,9 +1122,9 @@ namespace AM_GUI
 				IApplicationVariable av = ScreenServices.ApplicationVariables["PrintBedClearSetPointsList"];
 				DataManager.GetRapidData(this, "RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (ABB.Robotics.Controllers.RapidDomain.IRapidData)av.Value;
 			}
-			catch (Exception generatedExceptionName)
+			catch (Exception ex)
 			{
-				GTPUMessageBox.Show(this, null, generatedExceptionName.ToString(), "Unexpected Error in btnClear_Click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
+				GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in btnClear_Click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
 			}
 		}
 
@@ -1134,9 +1134,9 @@ namespace AM_GUI
 			{
 				ShowScreen(typeof(FanIO));
 			}
-			catch (Exception generatedExceptionName)
+			catch (Exception ex)
 			{
-				GTPUMessageBox.Show(this, null, generatedExceptionName.ToString(), "Unexpected Error in mnu_barButton1_click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
+				GTPUMessageBox.Show(this, null, ex.ToString(), "Unexpected Error in mnu_barButton1_click", System.Windows.Forms.MessageBoxIcon.Error, System.Windows.Forms.MessageBoxButtons.OK);
 			}
 		}
 		#endregion

@@ -596,8 +596,8 @@ namespace AM_GUI
 				// The code comes from a ScreenMaker application variable rather than a literal. A
 				// missing key or a value that is not IRapidData throws, and the catch below shows
 				// it.
-				IApplicationVariable var = this.ScreenServices.ApplicationVariables["ButtonAddPrintToQueue"];
-				DataManager.GetRapidData(this, @"RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (IRapidData)var.Value;
+				IApplicationVariable variable = this.ScreenServices.ApplicationVariables["ButtonAddPrintToQueue"];
+				DataManager.GetRapidData(this, @"RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (IRapidData)variable.Value;
 			}
 			catch (Exception exception)
 			{
@@ -613,8 +613,8 @@ namespace AM_GUI
 		{
 			try
 			{
-				IApplicationVariable var = this.ScreenServices.ApplicationVariables["ButtonAddPrintToQueue"];
-				DataManager.GetRapidData(this, @"RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (IRapidData)var.Value;
+				IApplicationVariable variable = this.ScreenServices.ApplicationVariables["ButtonAddPrintToQueue"];
+				DataManager.GetRapidData(this, @"RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (IRapidData)variable.Value;
 			}
 			catch (Exception exception)
 			{
@@ -630,8 +630,8 @@ namespace AM_GUI
 		{
 			try
 			{
-				IApplicationVariable var = this.ScreenServices.ApplicationVariables["ButtonRemovePrintFromQueue"];
-				DataManager.GetRapidData(this, @"RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (IRapidData)var.Value;
+				IApplicationVariable variable = this.ScreenServices.ApplicationVariables["ButtonRemovePrintFromQueue"];
+				DataManager.GetRapidData(this, @"RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (IRapidData)variable.Value;
 			}
 			catch (Exception exception)
 			{
@@ -643,8 +643,8 @@ namespace AM_GUI
 		{
 			try
 			{
-				IApplicationVariable var = this.ScreenServices.ApplicationVariables["ButtonClearPrintQueue"];
-				DataManager.GetRapidData(this, @"RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (IRapidData)var.Value;
+				IApplicationVariable variable = this.ScreenServices.ApplicationVariables["ButtonClearPrintQueue"];
+				DataManager.GetRapidData(this, @"RAPID/T_GUI/T_GUI_3DP/nGUI_CurrentButton").Value = (IRapidData)variable.Value;
 			}
 			catch (Exception exception)
 			{
