@@ -29,8 +29,8 @@ namespace AM_GUI.Tests
             using (var pendant = new Pendant(3, 0))
             {
                 pendant.ClearWrites();
-                pendant.Find<NumEditor>("numEditor2").Value = 230;
-                pendant.Find<NumEditor>("numEditor6").Value = 8;
+                pendant.Enter("numEditor2", "230");
+                pendant.Enter("numEditor6", "8");
                 Assert.Equal(new[] { "RAPID/T_GUI/T_GUI_3DP/SetpointHeatZone2 := 230", "RAPID/T_GUI/T_GUI_3DP/HeatMaxDeviation := 8" }, pendant.Writes);
                 Assert.Equal(new[] { "208", "214", "221", "226" }, new[] { "tpsLabel9", "tpsLabel10", "tpsLabel11", "tpsLabel12" }.Select(name => pendant.Find<TpsLabel>(name).Text));
                 RobotController.Apply("IO/giActualHeatZone4_3DP := 229");

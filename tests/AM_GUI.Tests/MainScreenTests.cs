@@ -45,7 +45,7 @@ namespace AM_GUI.Tests
             using (var pendant = new Pendant())
             {
                 pendant.ClearWrites();
-                pendant.Find<NumEditor>("numEditorLayerCoolingTime").Value = 25;
+                pendant.Enter("numEditorLayerCoolingTime", "25");
                 Assert.Equal(new[] { "RAPID/T_GUI/T_GUI_3DP/nLayerCoolTime := 25", Pendant.Button + "4" }, pendant.Writes);
             }
         }

@@ -60,9 +60,9 @@ namespace AM_GUI.Tests
                 Assert.Equal("65", pendant.Find<TpsLabel>("tpsLabel50").Text);
 
                 pendant.ClearWrites();
-                pendant.Find<NumEditor>("numEditor1").Value = 8;
-                pendant.Find<NumEditor>("numEditor3").Value = 4;
-                pendant.Find<NumEditor>("numEditor2").Value = 75;
+                pendant.Enter("numEditor1", "8");
+                pendant.Enter("numEditor3", "4");
+                pendant.Enter("numEditor2", "75");
                 pendant.Press("btnApply");
                 pendant.Press("button1");
                 pendant.Press("btnClear");
